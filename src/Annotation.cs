@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using STOCKCHARTXLib;
-using FXTrader.Common;
 using System.Drawing; 
 
 /// <summary>

@@ -95,7 +95,7 @@ public sealed partial class OrderDialog : NForm
     {
         if (TabControl.SelectedIndex == 0)
         {
-            info.Symbol = MarketData.byr(cbSpotSymbol.Text);
+            info.Symbol = SymbolFormatter.ToSymbol(cbSpotSymbol.Text);
             info.Quantity = numSpotQuantity.Value;
             info.OrderTypeReal = TradeType.Spot;
             info.SL = 0;
@@ -103,7 +103,7 @@ public sealed partial class OrderDialog : NForm
         }
         else if (TabControl.SelectedIndex == 1)
         {
-            info.Symbol = MarketData.byr(cbSymbol.Text);
+            info.Symbol = SymbolFormatter.ToSymbol(cbSymbol.Text);
             info.Price = numEntry.Value;
             info.Quantity = numQuantity.Value;
             // If cbType matches none of the four texts, OrderType keeps whatever an earlier call
@@ -173,10 +173,10 @@ public sealed partial class OrderDialog : NForm
             // selected by default.
             foreach (var currPair in ProductInfo.pn)
             {
-                cbSpotSymbol.Items.Add(SymbolFormatter.dkt(currPair.Key));
-                cbSymbol.Items.Add(SymbolFormatter.dkt(currPair.Key));
+                cbSpotSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
+                cbSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
 
-                if (SymbolFormatter.dkt(currPair.Key) == oldSymbol)
+                if (SymbolFormatter.ToDisplay(currPair.Key) == oldSymbol)
                 {
                     selectindex = i;
                 }
@@ -207,7 +207,7 @@ public sealed partial class OrderDialog : NForm
         try
         {
             string symbol = cbSpotSymbol.Text;
-            var rate = MarketData.byp(SymbolFormatter.dku(symbol));
+            var rate = MarketData.byp(SymbolFormatter.ToSymbol(symbol));
 
             if (rate != null)
             {
@@ -265,10 +265,10 @@ public sealed partial class OrderDialog : NForm
             else if (TabControl.SelectedIndex == 1)
             {
                 string symbol = cbSymbol.Text;
-                var rate = MarketData.byp(SymbolFormatter.dku(symbol));
+                var rate = MarketData.byp(SymbolFormatter.ToSymbol(symbol));
                 if (rate != null)
                 {
-                    var r = ProductInfo.pn[SymbolFormatter.dku(symbol)];
+                    var r = ProductInfo.pn[SymbolFormatter.ToSymbol(symbol)];
                     SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
                     ShowReferencePrice(rate, r);
                 }
@@ -284,7 +284,7 @@ public sealed partial class OrderDialog : NForm
     /// in numSpot. With bid 1.2000, ask 1.2003 and dtn 0.0005 the band reads 1.1995 / 1.2008, and a
     /// buy shows 1.2008.
     /// </summary>
-    private void ShowReferencePrice(Quote2 rate, SymbolInfo r)
+    private void ShowReferencePrice(Quote rate, SymbolInfo r)
     {
         // A null or non-positive dtn leaves the previous display unchanged.
         if (r == null || r.dtn() <= 0)
@@ -329,7 +329,7 @@ public sealed partial class OrderDialog : NForm
             SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
 
             string symbol = cbSymbol.Text;
-            var r = ProductInfo.pn[SymbolFormatter.dku(symbol)];
+            var r = ProductInfo.pn[SymbolFormatter.ToSymbol(symbol)];
 
             // Bounds are computed only for a nonzero entry above dtn + cnb, which keeps the
             // derived stop-loss bound positive for buys.
@@ -561,8 +561,8 @@ public sealed partial class OrderDialog : NForm
 
             // The indexer throws if the formatted symbol is not a key, which skips the rest of
             // this handler.
-            var r = ProductInfo.pn[SymbolFormatter.dku(cbSymbol.Text)];
-            var rate = MarketData.byp(SymbolFormatter.dku(cbSymbol.Text));
+            var r = ProductInfo.pn[SymbolFormatter.ToSymbol(cbSymbol.Text)];
+            var rate = MarketData.byp(SymbolFormatter.ToSymbol(cbSymbol.Text));
             if (rate != null)
             {
                 ShowReferencePrice(rate, r);

@@ -368,7 +368,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
     {
         foreach (DataGridViewRow dgv in OrderGrid.Rows)
         {
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells["col_status"].Value));
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells[col_broker.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Filled && status != OrderEnums.OrderStatus.Rejected && status != OrderEnums.OrderStatus.Cancelled)
             {
@@ -440,8 +440,8 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         foreach (DataGridViewRow dgv in OrderGrid.Rows)
         {
             string value = Convert.ToString(dgv.Cells[col_ordertype.Name].Value);
-            BuySell buysel = dgv.Cells[col_buysell.Name].Value.ToString() == "BOY" ? BuySell.BUY : BuySell.SELL;
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells["col_status"].Value));
+            BuySell buysel = dgv.Cells[col_buysell.Name].Value.ToString() == "buy" ? BuySell.BUY : BuySell.SELL;
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells[col_broker.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Closed && status != OrderEnums.OrderStatus.Filled)
             {
@@ -462,10 +462,10 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
         try
         {
-            string ss = string.Format("https://quotes.example/api/last?symbol={0}", e);
+            string ss = string.Format(MarketData.QuoteQueryFormat, e);
             // Square brackets are replaced with spaces before the quote text is parsed.
             string statement = new RequestClient().Get(ss).Replace('[', ' ').Replace(']', ' ');
-            Quote2 q = MarketData.ParseQuote(statement);
+            Quote q = MarketData.ParseQuote(statement);
             last = q.GetLastPrice();
         }
         catch (Exception)
@@ -494,15 +494,15 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             // keep their old values.
             for (int i = 0; i <= OrderGrid.Rows.Count - 1; i++)
             {
-                string key = Convert.ToString(OrderGrid.Rows[i].Cells["col_orderid"].Value);
+                string key = Convert.ToString(OrderGrid.Rows[i].Cells[col_symbol.Name].Value);
 
                 for (int j = 0; j < table.Rows.Count; j++)
                 {
-                    if (key == Convert.ToString(table.Rows[j]["col_orderid"]))
+                    if (key == Convert.ToString(table.Rows[j]["OrderId"]))
                     {
-                        OrderGrid.Rows[i].Cells["StopLimitPrice"].Value = table.Rows[j]["StopLimitPrice"];
-                        OrderGrid.Rows[i].Cells["FilledQuantity"].Value = table.Rows[j]["FilledQuantity"];
-                        OrderGrid.Rows[i].Cells["RemainingQuantity"].Value = table.Rows[j]["RemainingQuantity"];
+                        OrderGrid.Rows[i].Cells[col_stop_limit_price.Name].Value = table.Rows[j]["StopLimitPrice"];
+                        OrderGrid.Rows[i].Cells[col_filledquantity.Name].Value = table.Rows[j]["FilledQuantity"];
+                        OrderGrid.Rows[i].Cells[col_remainingquantity.Name].Value = table.Rows[j]["RemainingQuantity"];
                         OrderGrid.Rows[i].Cells[col_tp.Name].Value = table.Rows[j]["TakeProfit"];
                         OrderGrid.Rows[i].Cells[col_sl.Name].Value = table.Rows[j]["StopLoss"];
                     }
@@ -576,7 +576,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         // the method returns before any new row is added.
         for (int i = 0; i <= OrderGrid.Rows.Count - 1; i++)
         {
-            if (OrderGrid.Rows[i].Cells["col_orderkey"].Value.ToString().ToLower() != key.ToLower())
+            if (OrderGrid.Rows[i].Cells[col_symbol.Name].Value.ToString().ToLower() != key.ToLower())
             {
                 continue;
             }
@@ -585,12 +585,12 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             // reference, OrderSource.None, and zero quantity or price all leave the cell as it is.
             if (status != OrderEnums.OrderStatus.Unchanged)
             {
-                OrderGrid.Rows[i].Cells["col_status"].Value = OrderEnums.GetName(status);
+                OrderGrid.Rows[i].Cells[col_broker.Name].Value = OrderEnums.GetName(status);
             }
 
             if (reference != string.Empty)
             {
-                OrderGrid.Rows[i].Cells["col_reference"].Value = reference;
+                OrderGrid.Rows[i].Cells[col_ordertype.Name].Value = reference;
             }
 
             if (side != OrderEnums.OrderSource.None)
@@ -710,7 +710,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                 {
                     OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
 
-                    using (ManualOrderForm manual = new ManualOrderForm())
+                    using (OrderTicketForm manual = new OrderTicketForm())
                     {
                         manual.GetOrder().Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
                         manual.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));

@@ -66,6 +66,8 @@ partial class TradingOrdersView
         this.col_sl = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_assetbody = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_assettype = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_profit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_profitrate = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.GridContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
         this.ChartMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.contextMenuCancelOrder = new System.Windows.Forms.ToolStripMenuItem();
@@ -147,7 +149,9 @@ partial class TradingOrdersView
         this.col_tp,
         this.col_sl,
         this.col_assetbody,
-        this.col_assettype});
+        this.col_assettype,
+        this.col_profit,
+        this.col_profitrate});
         this.OrderGrid.ContextMenuStrip = this.GridContextMenu;
         dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
         dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
@@ -307,6 +311,18 @@ partial class TradingOrdersView
         this.col_assettype.Name = "col_assettype";
         this.col_assettype.ReadOnly = true;
         // 
+        // col_profit
+        // 
+        this.col_profit.HeaderText = "PROFIT";
+        this.col_profit.Name = "col_profit";
+        this.col_profit.ReadOnly = true;
+        // 
+        // col_profitrate
+        // 
+        this.col_profitrate.HeaderText = "PROFIT RATE";
+        this.col_profitrate.Name = "col_profitrate";
+        this.col_profitrate.ReadOnly = true;
+        // 
         // contextmenu
         // 
         this.GridContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -465,4 +481,6 @@ partial class TradingOrdersView
     private System.Windows.Forms.DataGridViewTextBoxColumn col_sl;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_assetbody;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_assettype;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_profit;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_profitrate;
 }
