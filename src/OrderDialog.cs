@@ -176,7 +176,7 @@ public sealed partial class OrderDialog : NForm
                 cbSpotSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
                 cbSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
 
-                if (SymbolFormatter.ToDisplay(currPair.Key) == oldSymbol)
+                if (currPair.Key == oldSymbol)
                 {
                     selectindex = i;
                 }

@@ -13,6 +13,15 @@ public static class Ui
 {
     public const string OmsUrl = "http://localhost:8085/";
 
+    /// <summary>
+    /// The in-process server and the refresh timers of every panel the tests opened share the
+    /// thread pool; enough threads at once keep the server's work from waiting behind them.
+    /// </summary>
+    static Ui()
+    {
+        System.Threading.ThreadPool.SetMinThreads(100, 100);
+    }
+
     public static OmsServer StartServer()
     {
         return new OmsServer(OmsUrl, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "oms-data.txt"));

@@ -89,9 +89,19 @@ public sealed class OmsServer : IDisposable
                 context.Response.StatusCode = 500;
                 body = Encoding.UTF8.GetBytes(ex.Message);
             }
-            context.Response.ContentType = "text/plain; charset=utf-8";
-            context.Response.OutputStream.Write(body, 0, body.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.ContentType = "text/plain; charset=utf-8";
+                // Each reply closes its connection, so no client waits on one that a stopped
+                // server left open.
+                context.Response.KeepAlive = false;
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                // The client went away; the next request is served as usual.
+            }
         }
     }
 
