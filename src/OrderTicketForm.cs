@@ -21,7 +21,7 @@ public sealed class OrderTicketForm : Form
         StartPosition = FormStartPosition.CenterParent;
         MaximizeBox = false;
         MinimizeBox = false;
-        ClientSize = new Size(240, 130);
+        ClientSize = new Size(262, 130);
 
         _symbolLabel.Location = new Point(12, 12);
         _sideLabel.Location = new Point(130, 12);

@@ -60,13 +60,11 @@ public sealed partial class TradingOrdersView
     {
         public enum AssetClass2
         {
-            Market,
-            Limit
+            Market
         }
 
         public enum InstrumentKind2
         {
-            Spot
         }
 
         public static string GetName(AssetClass2 assetClass)

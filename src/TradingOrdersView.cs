@@ -36,6 +36,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
         this.OrderGrid.BackgroundColor = Color.Black;
         this.OrderGrid.DefaultCellStyle.BackColor = Color.Black;
+        this.OrderGrid.DefaultCellStyle.ForeColor = Color.White;
         this.OrderGrid.ColumnHeadersDefaultCellStyle.BackColor = Color.Black;
         this.OrderGrid.ColumnHeadersDefaultCellStyle.ForeColor = ColorTranslator.FromHtml("#bcc1c4");
         this.OrderGrid.DefaultCellStyle.SelectionBackColor = ColorTranslator.FromHtml("#273238");

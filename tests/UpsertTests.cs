@@ -20,7 +20,7 @@ public class UpsertTests
 
             panel.UpsertOrderRow("K1", TradingOrdersView.OrderEnums.OrderStatus.Pending, "EUR/USD", DateTime.MinValue,
                 TradingOrdersView.OrderEnums.OrderSource.Buy, 3, 1.2, TradingOrdersView.OrderRecord.AssetClass2.Market,
-                TradingOrdersView.OrderRecord.InstrumentKind2.Spot, 0);
+                default(TradingOrdersView.OrderRecord.InstrumentKind2), 0);
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("Buy order for 3 placed, reference: EUR/USD.", session.LastNotification);
             // A buy row is priced at the ask.
@@ -28,7 +28,7 @@ public class UpsertTests
 
             panel.UpsertOrderRow("k1", TradingOrdersView.OrderEnums.OrderStatus.Filled, string.Empty, DateTime.MinValue,
                 TradingOrdersView.OrderEnums.OrderSource.None, 0, 0, TradingOrdersView.OrderRecord.AssetClass2.Market,
-                TradingOrdersView.OrderRecord.InstrumentKind2.Spot, 0);
+                default(TradingOrdersView.OrderRecord.InstrumentKind2), 0);
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal(new object[] { "K1", "Filled", "EUR/USD", "buy", 3 }, new[] { 0, 1, 4, 5, 6 }.Select(c => grid.Rows[0].Cells[c].Value).ToArray());
             Assert.Equal("Order status: Filled, reference: .", session.LastNotification);
