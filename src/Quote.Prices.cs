@@ -10,11 +10,11 @@ public sealed partial class Quote
     }
 
     /// <summary>
-    /// The bid as text.
+    /// The bid as text in the current culture, as its readers parse it.
     /// </summary>
     public string pf()
     {
-        return BidPrice.ToString(CultureInfo.InvariantCulture);
+        return BidPrice.ToString(CultureInfo.CurrentCulture);
     }
 
     /// <summary>
@@ -22,7 +22,7 @@ public sealed partial class Quote
     /// </summary>
     public string pe()
     {
-        return AskPrice.ToString(CultureInfo.InvariantCulture);
+        return AskPrice.ToString(CultureInfo.CurrentCulture);
     }
 
     /// <summary>
@@ -30,6 +30,6 @@ public sealed partial class Quote
     /// </summary>
     public string GetLastPrice()
     {
-        return ClosePrice.ToString(CultureInfo.InvariantCulture);
+        return ClosePrice.ToString(CultureInfo.CurrentCulture);
     }
 }

@@ -66,15 +66,17 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             isStopLossClickToolStripMenuItem.Enabled = false;
         }
 
-        // The timer is only held by this local variable and is never stopped here.
+        // The timer is only held by this local variable; it is disposed with the panel.
         System.Timers.Timer t = new System.Timers.Timer(3000);
+        t.SynchronizingObject = this;
         t.Elapsed += new System.Timers.ElapsedEventHandler(OnTimerExpired);
         t.Enabled = true;
+        Disposed += delegate { t.Dispose(); };
     }
 
     /// <summary>
-    /// A System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI thread. It fires
-    /// every 3000 ms, separately from RefreshTimer.
+    /// The System.Timers.Timer raises Elapsed on the panel's UI thread, its SynchronizingObject. It
+    /// fires every 3000 ms, separately from RefreshTimer.
     /// </summary>
     private void OnTimerExpired(object sender, System.Timers.ElapsedEventArgs e)
     {
@@ -117,11 +119,16 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         {
             string deger = OrderGrid.Rows[hit.RowIndex].Cells[col_ordertype.Name].Value.ToString(); //read string from datagridview
 
+            // The right-clicked row is selected, so the menu's state and actions follow it.
+            OrderGrid.Rows[hit.RowIndex].Selected = true;
+
             // The right-clicked row is remembered so that the chart menu item can reselect it.
             rowindex = hit.RowIndex;
         }
         else
         {
+            // A click off the cells with no row selected leaves the menu's state as it is.
+            if (OrderGrid.SelectedRows.Count == 0) return;
             string text_ = OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value.ToString();
         }
 
@@ -414,19 +421,19 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                 if (parts.Length == 8)
                 {
                     // The extra ninth summary value is field 1 minus field 2. For example, 1000.50
-                    // - 250.25 = 750.25. Fields 1 to 7 are parsed with the current culture, not
-                    // enUS.
-                    difference = decimal.Parse(parts[1]) - decimal.Parse(parts[2]);
+                    // - 250.25 = 750.25. Fields 1 to 7 are parsed with enUS, as the server writes
+                    // them.
+                    difference = decimal.Parse(parts[1], enUS) - decimal.Parse(parts[2], enUS);
 
                     TradingSession.AccountSummary = string.Format("{0}  {1}  {2}  {3}  {4}  {5}  {6}  {7}  {8}",
                         parts[0],
-                        Math.Round(decimal.Parse(parts[1]), 2),
-                        Math.Round(decimal.Parse(parts[2]), 2),
-                        Math.Round(decimal.Parse(parts[3]), 2),
-                        Math.Round(decimal.Parse(parts[4]), 2),
-                        Math.Round(decimal.Parse(parts[5]), 2),
-                        Math.Round(decimal.Parse(parts[6]), 2),
-                        Math.Round(decimal.Parse(parts[7]), 2),
+                        Math.Round(decimal.Parse(parts[1], enUS), 2),
+                        Math.Round(decimal.Parse(parts[2], enUS), 2),
+                        Math.Round(decimal.Parse(parts[3], enUS), 2),
+                        Math.Round(decimal.Parse(parts[4], enUS), 2),
+                        Math.Round(decimal.Parse(parts[5], enUS), 2),
+                        Math.Round(decimal.Parse(parts[6], enUS), 2),
+                        Math.Round(decimal.Parse(parts[7], enUS), 2),
                         Math.Round(difference, 2));
                 }
             }

@@ -19,9 +19,11 @@ public class OrderMenuTests
         return Ui.Find<OrderGridView>(form).ContextMenuStrip.Items[index];
     }
 
+    /// <summary>
+    /// A right click on the row's first cell, whichever row is selected.
+    /// </summary>
     private static void RightClick(OrderGridView grid, int row)
     {
-        grid.Rows[row].Selected = true;
         Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
         Ui.Call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, cell.X + 2, cell.Y + 2, 0));
     }
@@ -40,6 +42,12 @@ public class OrderMenuTests
                 Assert.Equal(new[] { true, true, false }, new[] { Item(form, 0).Enabled, Item(form, 3).Enabled, Item(form, 4).Enabled });
                 RightClick(grid, 1);
                 Assert.Equal(new[] { true, false, true }, new[] { Item(form, 0).Enabled, Item(form, 3).Enabled, Item(form, 4).Enabled });
+                Assert.True(grid.Rows[1].Selected);
+
+                // A right click below the rows with none selected leaves the items as they are.
+                grid.ClearSelection();
+                Ui.Call(grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, grid.Height - 5, 0));
+                Assert.True(Item(form, 4).Enabled);
             }
         }
     }

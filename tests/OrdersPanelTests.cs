@@ -54,10 +54,16 @@ public class OrdersPanelTests
             using (TradingForm form = Ui.OpenMainWindow())
             {
                 OrderGridView grid = Ui.Find<OrderGridView>(form);
+                int uiThread = System.Threading.Thread.CurrentThread.ManagedThreadId;
+                var threads = new System.Collections.Concurrent.ConcurrentBag<int>();
+                grid.CellValueChanged += (s, e) => threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
                 Ui.Query("place?symbol=EURUSD&quantity=3&price=0&side=0&type=Update&sl=0&tp=0&ticket=1");
                 Ui.Query("place?symbol=EURUSD&quantity=3&price=0&side=0&type=Close&sl=0&tp=1.1&ticket=1");
                 Assert.True(Ui.WaitFor(() => Cell(grid, 0, 10) == "3" && Cell(grid, 0, 11) == "1.1", 8));
                 Assert.Equal(1, grid.Rows.Count);
+                // The refresh changes the grid on the UI thread only.
+                Assert.NotEmpty(threads);
+                Assert.All(threads, id => Assert.Equal(uiThread, id));
             }
         }
     }
@@ -91,6 +97,14 @@ public class OrdersPanelTests
                 // balance less margin as the ninth value.
                 Assert.Equal("1001  9997.5  0.01  9997.50  9997.49  0.00  0  2.5  9997.49", Ui.Find<StatusStrip>(form).Items[0].Text);
             }
+            // The server's figures read the same on a machine with a decimal comma.
+            Ui.InCulture("de-DE", () =>
+            {
+                using (TradingForm form = Ui.OpenMainWindow())
+                {
+                    Assert.Equal("1001  9997,5  0,01  9997,50  9997,49  0,00  0  2,5  9997,49", Ui.Find<StatusStrip>(form).Items[0].Text);
+                }
+            });
         }
     }
 

@@ -111,6 +111,23 @@ public static class Ui
     }
 
     /// <summary>
+    /// Runs the action under the named culture, as on a machine set to it.
+    /// </summary>
+    public static void InCulture(string name, Action action)
+    {
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
+    }
+
+    /// <summary>
     /// Lets the UI run until the condition holds or the seconds pass.
     /// </summary>
     public static bool WaitFor(Func<bool> condition, int seconds)

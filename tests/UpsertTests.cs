@@ -44,6 +44,7 @@ public class UpsertTests
         {
             form = Ui.OpenMainWindow();
             Assert.Equal(1.0851, Ui.Find<TradingOrdersView>(form).FetchQuote("EURUSD"));
+            Ui.InCulture("de-DE", () => Assert.Equal(1.0851, Ui.Find<TradingOrdersView>(form).FetchQuote("EURUSD")));
         }
         Assert.Equal(0, Ui.Find<TradingOrdersView>(form).FetchQuote("EURUSD"));
         form.Dispose();
