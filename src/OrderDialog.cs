@@ -214,7 +214,7 @@ public sealed partial class OrderDialog : NForm
                 // Compares the new bid against the previous text on the board to colour both
                 // sides; the first pass parses the designer placeholder, and any parse failure is
                 // swallowed, leaving the colours unchanged.
-                if (Convert.ToDouble(rate.pf()) >= Convert.ToDouble(LimitBoardSell.Text))
+                if (Convert.ToDouble(rate.GetBidPrice()) >= Convert.ToDouble(LimitBoardSell.Text))
                 {
                     LimitBoardSell.ForeColor = System.Drawing.ColorTranslator.FromHtml(Localizer.clf(2130034518));
                     LimitBoardBuy.ForeColor = System.Drawing.ColorTranslator.FromHtml(Localizer.clf(2130034518));
@@ -227,8 +227,8 @@ public sealed partial class OrderDialog : NForm
 
                 string format = UsesTwoDecimals(cbSpotSymbol.Text) ? Localizer.clf(2130034349) : Localizer.clf(2130034354);
 
-                LimitBoardSell.Text = Convert.ToDecimal(rate.pf()).ToString(format);
-                LimitBoardBuy.Text = Convert.ToDecimal(rate.pe()).ToString(format);
+                LimitBoardSell.Text = Convert.ToDecimal(rate.GetBidPrice()).ToString(format);
+                LimitBoardBuy.Text = Convert.ToDecimal(rate.GetAskPrice()).ToString(format);
             }
         }
         catch (Exception)
@@ -294,19 +294,19 @@ public sealed partial class OrderDialog : NForm
 
         int digits = UsesTwoDecimals(cbSymbol.Text) ? 2 : 4;
         listAllRate.Text = string.Concat(
-            Math.Round(decimal.Parse(rate.pf()) - r.dtn(), digits),
+            Math.Round(decimal.Parse(rate.GetBidPrice()) - r.dtn(), digits),
             Localizer.clf(2130034330),
-            Math.Round(decimal.Parse(rate.pe()) + r.dtn(), digits));
+            Math.Round(decimal.Parse(rate.GetAskPrice()) + r.dtn(), digits));
 
         if (IsBuyOrderType())
         {
             // Assigning a value outside numSpot's Minimum/Maximum throws, which the callers' catch
             // blocks swallow.
-            numSpot.Value = decimal.Parse(rate.pe()) + r.dtn();
+            numSpot.Value = decimal.Parse(rate.GetAskPrice()) + r.dtn();
         }
         else if (IsSellOrderType())
         {
-            numSpot.Value = decimal.Parse(rate.pf()) - r.dtn();
+            numSpot.Value = decimal.Parse(rate.GetBidPrice()) - r.dtn();
         }
     }
 

@@ -12,7 +12,7 @@ public sealed partial class Quote
     /// <summary>
     /// The bid as text in the current culture, as its readers parse it.
     /// </summary>
-    public string pf()
+    public string GetBidPrice()
     {
         return BidPrice.ToString(CultureInfo.CurrentCulture);
     }
@@ -20,7 +20,7 @@ public sealed partial class Quote
     /// <summary>
     /// The ask as text.
     /// </summary>
-    public string pe()
+    public string GetAskPrice()
     {
         return AskPrice.ToString(CultureInfo.CurrentCulture);
     }
