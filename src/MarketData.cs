@@ -28,7 +28,7 @@ public static class MarketData
     /// <summary>
     /// The symbol's current quote from the order server; null when it can't be had.
     /// </summary>
-    public static Quote byp(string symbol)
+    public static Quote GetQuote(string symbol)
     {
         try
         {
@@ -74,7 +74,7 @@ public static class MarketData
     /// </summary>
     public static decimal GetPrice(string symbol, BuySell side)
     {
-        Quote quote = byp(SymbolFormatter.ToSymbol(symbol));
+        Quote quote = GetQuote(SymbolFormatter.ToSymbol(symbol));
         if (quote == null)
         {
             return 0;

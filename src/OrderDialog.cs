@@ -171,7 +171,7 @@ public sealed partial class OrderDialog : NForm
             int i = 0;
             // selectindex stays 0 when oldSymbol is null or not found, so the first pair is
             // selected by default.
-            foreach (var currPair in ProductInfo.pn)
+            foreach (var currPair in ProductInfo.Symbols)
             {
                 cbSpotSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
                 cbSymbol.Items.Add(SymbolFormatter.ToDisplay(currPair.Key));
@@ -207,7 +207,7 @@ public sealed partial class OrderDialog : NForm
         try
         {
             string symbol = cbSpotSymbol.Text;
-            var rate = MarketData.byp(SymbolFormatter.ToSymbol(symbol));
+            var rate = MarketData.GetQuote(SymbolFormatter.ToSymbol(symbol));
 
             if (rate != null)
             {
@@ -265,10 +265,10 @@ public sealed partial class OrderDialog : NForm
             else if (TabControl.SelectedIndex == 1)
             {
                 string symbol = cbSymbol.Text;
-                var rate = MarketData.byp(SymbolFormatter.ToSymbol(symbol));
+                var rate = MarketData.GetQuote(SymbolFormatter.ToSymbol(symbol));
                 if (rate != null)
                 {
-                    var r = ProductInfo.pn[SymbolFormatter.ToSymbol(symbol)];
+                    var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
                     SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
                     ShowReferencePrice(rate, r);
                 }
@@ -329,7 +329,7 @@ public sealed partial class OrderDialog : NForm
             SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
 
             string symbol = cbSymbol.Text;
-            var r = ProductInfo.pn[SymbolFormatter.ToSymbol(symbol)];
+            var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
 
             // Bounds are computed only for a nonzero entry above dtn + cnb, which keeps the
             // derived stop-loss bound positive for buys.
@@ -561,8 +561,8 @@ public sealed partial class OrderDialog : NForm
 
             // The indexer throws if the formatted symbol is not a key, which skips the rest of
             // this handler.
-            var r = ProductInfo.pn[SymbolFormatter.ToSymbol(cbSymbol.Text)];
-            var rate = MarketData.byp(SymbolFormatter.ToSymbol(cbSymbol.Text));
+            var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(cbSymbol.Text)];
+            var rate = MarketData.GetQuote(SymbolFormatter.ToSymbol(cbSymbol.Text));
             if (rate != null)
             {
                 ShowReferencePrice(rate, r);

@@ -15,7 +15,7 @@ public static class ProductInfo
     /// <summary>
     /// Symbol → SymbolInfo, loaded from the order server's symbols query on first use.
     /// </summary>
-    public static Dictionary<string, SymbolInfo> pn
+    public static Dictionary<string, SymbolInfo> Symbols
     {
         get
         {
