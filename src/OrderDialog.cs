@@ -268,9 +268,9 @@ public sealed partial class OrderDialog : NForm
                 var rate = MarketData.GetQuote(SymbolFormatter.ToSymbol(symbol));
                 if (rate != null)
                 {
-                    var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
+                    var symbolInfo = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
                     SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
-                    ShowReferencePrice(rate, r);
+                    ShowReferencePrice(rate, symbolInfo);
                 }
             }
         }
@@ -280,33 +280,33 @@ public sealed partial class OrderDialog : NForm
     }
 
     /// <summary>
-    /// Shows "bid - dtn" and "ask + dtn" as the reference band and puts the side-appropriate edge
-    /// in numSpot. With bid 1.2000, ask 1.2003 and dtn 0.0005 the band reads 1.1995 / 1.2008, and a
-    /// buy shows 1.2008.
+    /// Shows "bid - distance" and "ask + distance" as the reference band and puts the
+    /// side-appropriate edge in numSpot. With bid 1.2000, ask 1.2003 and distance 0.0005 the band
+    /// reads 1.1995 / 1.2008, and a buy shows 1.2008.
     /// </summary>
-    private void ShowReferencePrice(Quote rate, SymbolInfo r)
+    private void ShowReferencePrice(Quote rate, SymbolInfo symbolInfo)
     {
-        // A null or non-positive dtn leaves the previous display unchanged.
-        if (r == null || r.dtn() <= 0)
+        // A null or non-positive distance leaves the previous display unchanged.
+        if (symbolInfo == null || symbolInfo.GetDistance() <= 0)
         {
             return;
         }
 
         int digits = UsesTwoDecimals(cbSymbol.Text) ? 2 : 4;
         listAllRate.Text = string.Concat(
-            Math.Round(decimal.Parse(rate.GetBidPrice()) - r.dtn(), digits),
+            Math.Round(decimal.Parse(rate.GetBidPrice()) - symbolInfo.GetDistance(), digits),
             Localizer.clf(2130034330),
-            Math.Round(decimal.Parse(rate.GetAskPrice()) + r.dtn(), digits));
+            Math.Round(decimal.Parse(rate.GetAskPrice()) + symbolInfo.GetDistance(), digits));
 
         if (IsBuyOrderType())
         {
             // Assigning a value outside numSpot's Minimum/Maximum throws, which the callers' catch
             // blocks swallow.
-            numSpot.Value = decimal.Parse(rate.GetAskPrice()) + r.dtn();
+            numSpot.Value = decimal.Parse(rate.GetAskPrice()) + symbolInfo.GetDistance();
         }
         else if (IsSellOrderType())
         {
-            numSpot.Value = decimal.Parse(rate.GetBidPrice()) - r.dtn();
+            numSpot.Value = decimal.Parse(rate.GetBidPrice()) - symbolInfo.GetDistance();
         }
     }
 
@@ -329,17 +329,17 @@ public sealed partial class OrderDialog : NForm
             SetDecimalPlaces(UsesTwoDecimals(cbSymbol.Text) ? 2 : 4, numSpot, numSLLimit, numTPLimit);
 
             string symbol = cbSymbol.Text;
-            var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
+            var symbolInfo = ProductInfo.Symbols[SymbolFormatter.ToSymbol(symbol)];
 
-            // Bounds are computed only for a nonzero entry above dtn + cnb, which keeps the
-            // derived stop-loss bound positive for buys.
+            // Bounds are computed only for a nonzero entry above distance + bound distance, which
+            // keeps the derived stop-loss bound positive for buys.
             if (numEntry.Value != 0)
             {
-                if (r != null && r.dtn() > 0 && r.cnb() > 0)
+                if (symbolInfo != null && symbolInfo.GetDistance() > 0 && symbolInfo.GetBoundDistance() > 0)
                 {
-                    if (numEntry.Value > (r.dtn() + r.cnb()))
+                    if (numEntry.Value > (symbolInfo.GetDistance() + symbolInfo.GetBoundDistance()))
                     {
-                        ApplyLimits(r, buySell);
+                        ApplyLimits(symbolInfo, buySell);
                     }
                 }
             }
@@ -350,20 +350,21 @@ public sealed partial class OrderDialog : NForm
     }
 
     /// <summary>
-    /// Buy: SL bound = entry - (dtn + cnb), TP bound = entry + (dtn - cnb). Sell mirrors these.
-    /// With entry 1.3000, dtn 0.0010 and cnb 0.0003 a buy gets SL 1.2987 and TP 1.3007.
+    /// Buy: SL bound = entry - (distance + bound distance), TP bound = entry + (distance - bound
+    /// distance). Sell mirrors these. With entry 1.3000, distance 0.0010 and bound distance 0.0003 a
+    /// buy gets SL 1.2987 and TP 1.3007.
     /// </summary>
-    private void ApplyLimits(SymbolInfo r, BuySell buySell)
+    private void ApplyLimits(SymbolInfo symbolInfo, BuySell buySell)
     {
         if (buySell == BuySell.Buy)
         {
-            numSLLimit.Value = numEntry.Value - (r.dtn() + r.cnb());
-            numTPLimit.Value = numEntry.Value + (r.dtn() - r.cnb());
+            numSLLimit.Value = numEntry.Value - (symbolInfo.GetDistance() + symbolInfo.GetBoundDistance());
+            numTPLimit.Value = numEntry.Value + (symbolInfo.GetDistance() - symbolInfo.GetBoundDistance());
         }
         else
         {
-            numSLLimit.Value = numEntry.Value + (r.dtn() + r.cnb());
-            numTPLimit.Value = numEntry.Value - (r.dtn() - r.cnb());
+            numSLLimit.Value = numEntry.Value + (symbolInfo.GetDistance() + symbolInfo.GetBoundDistance());
+            numTPLimit.Value = numEntry.Value - (symbolInfo.GetDistance() - symbolInfo.GetBoundDistance());
         }
     }
 
@@ -561,24 +562,24 @@ public sealed partial class OrderDialog : NForm
 
             // The indexer throws if the formatted symbol is not a key, which skips the rest of
             // this handler.
-            var r = ProductInfo.Symbols[SymbolFormatter.ToSymbol(cbSymbol.Text)];
+            var symbolInfo = ProductInfo.Symbols[SymbolFormatter.ToSymbol(cbSymbol.Text)];
             var rate = MarketData.GetQuote(SymbolFormatter.ToSymbol(cbSymbol.Text));
             if (rate != null)
             {
-                ShowReferencePrice(rate, r);
+                ShowReferencePrice(rate, symbolInfo);
             }
 
-            if (r != null && r.dtn() > 0 && r.cnb() > 0)
+            if (symbolInfo != null && symbolInfo.GetDistance() > 0 && symbolInfo.GetBoundDistance() > 0)
             {
-                if (numEntry.Value > (r.dtn() + r.cnb()))
+                if (numEntry.Value > (symbolInfo.GetDistance() + symbolInfo.GetBoundDistance()))
                 {
                     if (IsBuyOrderType())
                     {
-                        ApplyLimits(r, BuySell.Buy);
+                        ApplyLimits(symbolInfo, BuySell.Buy);
                     }
                     else if (IsSellOrderType())
                     {
-                        ApplyLimits(r, BuySell.Sell);
+                        ApplyLimits(symbolInfo, BuySell.Sell);
                     }
                 }
             }

@@ -1,6 +1,6 @@
 /// <summary>
-/// A symbol's two distances: dtn widens the quote into the reference band, and with cnb it sets
-/// the SL and TP bounds of a limit or stop order.
+/// A symbol's two distances: the distance widens the quote into the reference band, and with the
+/// bound distance it sets the SL and TP bounds of a limit or stop order.
 /// </summary>
 public sealed class SymbolInfo
 {
@@ -13,12 +13,12 @@ public sealed class SymbolInfo
         _boundDistance = boundDistance;
     }
 
-    public decimal dtn()
+    public decimal GetDistance()
     {
         return _distance;
     }
 
-    public decimal cnb()
+    public decimal GetBoundDistance()
     {
         return _boundDistance;
     }

@@ -68,8 +68,8 @@ public class OrderDialogTests
             var entry = Control<NNumericUpDown>(dialog, "numEntry");
             var stopLoss = Control<NNumericUpDown>(dialog, "numSL");
             var takeProfit = Control<NNumericUpDown>(dialog, "numTP");
-            // A buy limit on EUR/USD: reference ask 1.0852 + dtn 0.0010 = 1.0862; at entry 1.08
-            // the SL bound is 1.08 - 0.0013 and the TP bound 1.08 + 0.0007.
+            // A buy limit on EUR/USD: reference ask 1.0852 + distance 0.0010 = 1.0862; at entry
+            // 1.08 the SL bound is 1.08 - 0.0013 and the TP bound 1.08 + 0.0007.
             System.Func<decimal, decimal, decimal, string> order = (e, sl, tp) =>
             {
                 entry.Value = e;

@@ -20,7 +20,7 @@ public sealed class OmsServer : IDisposable
 
     private readonly HttpListener _listener = new HttpListener();
     /// <summary>
-    /// Symbol → bid, ask, last, dtn, cnb.
+    /// Symbol → bid, ask, last, distance, bound distance.
     /// </summary>
     private readonly Dictionary<string, decimal[]> _instruments = new Dictionary<string, decimal[]>();
     private readonly List<Order> _orders = new List<Order>();
