@@ -12,8 +12,8 @@ public sealed class HistoryView : System.Windows.Forms.UserControl
         _grid = PositionsView.CreateGrid(this);
     }
 
-    public void LoadHistory(string asset, string e)
+    public void LoadHistory(string asset, string orderStatus)
     {
-        PositionsView.Fill(_grid, MarketData.HistoryQueryFormat, _session.TraderId, asset, e);
+        PositionsView.Fill(_grid, MarketData.HistoryQueryFormat, _session.TraderId, asset, orderStatus);
     }
 }

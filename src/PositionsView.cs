@@ -16,9 +16,9 @@ public sealed class PositionsView : UserControl
         _grid = CreateGrid(this);
     }
 
-    public void LoadPositions(string asset, string e)
+    public void LoadPositions(string asset, string orderStatus)
     {
-        Fill(_grid, MarketData.PositionsQueryFormat, _session.TraderId, asset, e);
+        Fill(_grid, MarketData.PositionsQueryFormat, _session.TraderId, asset, orderStatus);
     }
 
     /// <summary>
@@ -44,11 +44,11 @@ public sealed class PositionsView : UserControl
     /// <summary>
     /// Replaces the grid's rows with the records of the query; a failed request leaves them.
     /// </summary>
-    internal static void Fill(DataGridView grid, string queryFormat, string traderId, string asset, string e)
+    internal static void Fill(DataGridView grid, string queryFormat, string traderId, string asset, string orderStatus)
     {
         try
         {
-            string response = new RequestClient().Get(string.Format(queryFormat, ProductInfo.ProductId, traderId, asset, e));
+            string response = new RequestClient().Get(string.Format(queryFormat, ProductInfo.ProductId, traderId, asset, orderStatus));
             string[] pieces = response.Split(new[] { "#Ä" }, StringSplitOptions.RemoveEmptyEntries);
             grid.Rows.Clear();
             for (int i = 2; i < pieces.Length; i++)

@@ -83,7 +83,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         orders_refresh();
     }
 
-    private void lockTrading(bool e)
+    private void lockTrading(bool enabled)
     {
         try
         {
@@ -93,7 +93,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                 // state. The menu items are always re-enabled, whatever the argument.
                 if (c.Name != "btnLockTrading" && c.Name != "btnUnlockTrading")
                 {
-                    c.Enabled = e;
+                    c.Enabled = enabled;
                 }
             }
             ChartMenuItem.Enabled = true;
@@ -117,7 +117,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         DataGridView.HitTestInfo hit = OrderGrid.HitTest(e.X, e.Y);
         if (hit.Type == DataGridViewHitTestType.Cell)
         {
-            string deger = OrderGrid.Rows[hit.RowIndex].Cells[col_ordertype.Name].Value.ToString(); //read string from datagridview
+            OrderGrid.Rows[hit.RowIndex].Cells[col_ordertype.Name].Value.ToString();
 
             // The right-clicked row is selected, so the menu's state and actions follow it.
             OrderGrid.Rows[hit.RowIndex].Selected = true;
@@ -129,7 +129,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         {
             // A click off the cells with no row selected leaves the menu's state as it is.
             if (OrderGrid.SelectedRows.Count == 0) return;
-            string text_ = OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value.ToString();
+            OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value.ToString();
         }
 
         ChartMenuItem.Enabled = true;
@@ -160,10 +160,10 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             if (ChartMenuItem.Enabled == false) { return; }
             if (OrderGrid.Rows.Count > 0)
             {
-                string asset_ = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value);
+                string symbol = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value);
 
                 // The chosen symbol is passed to the chart through the stored application setting.
-                GALNOTIA.Properties.Settings.Default.Symbol = asset_;
+                GALNOTIA.Properties.Settings.Default.Symbol = symbol;
                 _tradingSession.OpenChart();
             }
             else { MessageBox.Show("There is no order"); }
@@ -189,7 +189,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
     {
     }
 
-    public void LoadOrders(string asset, string e)
+    public void LoadOrders(string asset, string orderStatus)
     {
         try
         {
@@ -199,7 +199,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             string response;
             try
             {
-                string request = string.Format(MarketData.OrdersQueryFormat, ProductInfo.ProductId, _tradingSession.TraderId, asset, e);
+                string request = string.Format(MarketData.OrdersQueryFormat, ProductInfo.ProductId, _tradingSession.TraderId, asset, orderStatus);
                 response = new RequestClient().Get(request);
             }
             catch (Exception)
@@ -213,12 +213,12 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             // The response is split on the "#Ä" separator with empty pieces dropped. Piece 0 is
             // the status word, piece 1 is skipped, and every piece from index 2 on is one order
             // record.
-            string[] myArray = response.Split(new[] { "#Ä" }, StringSplitOptions.RemoveEmptyEntries);
-            lastStatus = myArray[0];
+            string[] pieces = response.Split(new[] { "#Ä" }, StringSplitOptions.RemoveEmptyEntries);
+            lastStatus = pieces[0];
 
             if (lastStatus == "OK")
             {
-                if (myArray.Length > 2)
+                if (pieces.Length > 2)
                 {
                     // Rows are cleared only when at least one record came back. An "OK" reply with
                     // no records clears them in the else branch below.
@@ -227,34 +227,34 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                     // Each record is a '|'-separated list of at least 16 fields. A shorter record
                     // throws, and the outer catch then leaves the grid with only the rows added so
                     // far.
-                    for (int i = 2; i < myArray.Length; i++)
+                    for (int i = 2; i < pieces.Length; i++)
                     {
-                        string[] aa = myArray[i].Split('|');
+                        string[] fields = pieces[i].Split('|');
 
                         // Prices are rounded to 2 decimals for XAUUSD, XAGUSD and USDJPY and to 4
                         // for every other symbol. For example, 1.234567 on EURUSD becomes 1.2346,
                         // and 151.2367 on USDJPY becomes 151.24.
-                        int digits = (aa[5] == "XAUUSD" || aa[5] == "XAGUSD" || aa[5] == "USDJPY") ? 2 : 4;
+                        int digits = (fields[5] == "XAUUSD" || fields[5] == "XAGUSD" || fields[5] == "USDJPY") ? 2 : 4;
 
-                        string key = aa[0];
-                        string status = aa[1];
-                        string description = aa[2];
-                        DateTime updatedAt = DateTime.Parse(aa[4], enUS);
-                        string asset_ = SymbolFormatter.ToDisplay(aa[5]);
-                        string side = OrderEnums.GetName((BuySell)int.Parse(aa[6]));
-                        decimal v7 = Math.Round(decimal.Parse(aa[7], enUS), digits);
-                        decimal v8 = Math.Round(decimal.Parse(aa[8], enUS), digits);
-                        decimal v9 = Math.Round(decimal.Parse(aa[9], enUS), digits);
-                        decimal v10 = Math.Round(decimal.Parse(aa[10], enUS), digits);
-                        decimal v11 = Math.Round(decimal.Parse(aa[11], enUS), digits);
-                        decimal v12 = Math.Round(decimal.Parse(aa[12], enUS), digits);
+                        string key = fields[0];
+                        string status = fields[1];
+                        string description = fields[2];
+                        DateTime updatedAt = DateTime.Parse(fields[4], enUS);
+                        string symbol = SymbolFormatter.ToDisplay(fields[5]);
+                        string side = OrderEnums.GetName((BuySell)int.Parse(fields[6]));
+                        decimal quantity = Math.Round(decimal.Parse(fields[7], enUS), digits);
+                        decimal price = Math.Round(decimal.Parse(fields[8], enUS), digits);
+                        decimal stopLimit = Math.Round(decimal.Parse(fields[9], enUS), digits);
+                        decimal filled = Math.Round(decimal.Parse(fields[10], enUS), digits);
+                        decimal remaining = Math.Round(decimal.Parse(fields[11], enUS), digits);
+                        decimal takeProfit = Math.Round(decimal.Parse(fields[12], enUS), digits);
                         // Fields 13 and 15 are always rounded to 2 decimals, whatever the symbol's
                         // digits.
-                        decimal v13 = Math.Round(decimal.Parse(aa[13], enUS), 2);
-                        decimal v14 = Math.Round(decimal.Parse(aa[14], enUS), digits);
-                        decimal v15 = Math.Round(decimal.Parse(aa[15], enUS), 2);
+                        decimal stopLoss = Math.Round(decimal.Parse(fields[13], enUS), 2);
+                        decimal fillPrice = Math.Round(decimal.Parse(fields[14], enUS), digits);
+                        decimal commission = Math.Round(decimal.Parse(fields[15], enUS), 2);
 
-                        OrderGrid.Rows.Add(key, status, description, updatedAt, asset_, side, v7, v8, v9, v10, v11, v12, v13, v14, v15);
+                        OrderGrid.Rows.Add(key, status, description, updatedAt, symbol, side, quantity, price, stopLimit, filled, remaining, takeProfit, stopLoss, fillPrice, commission);
                     }
 
                     lockTrading(true);
@@ -280,7 +280,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         }
     }
 
-    public DataTable BuildOrdersTable(string asset, string e)
+    public DataTable BuildOrdersTable(string asset, string orderStatus)
     {
         DataTable table = new DataTable("Orders");
         table.Columns.Add(new DataColumn("OrderId"));
@@ -295,7 +295,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             string response = string.Empty;
             try
             {
-                string request = string.Format(MarketData.OrdersQueryFormat, ProductInfo.ProductId, _tradingSession.TraderId, asset, e);
+                string request = string.Format(MarketData.OrdersQueryFormat, ProductInfo.ProductId, _tradingSession.TraderId, asset, orderStatus);
                 response = new RequestClient().Get(request);
             }
             catch (Exception)
@@ -304,8 +304,8 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
             // If the request failed, the response stays empty, Split returns no pieces, and
             // indexing piece 0 throws into the outer catch, so an empty table is returned.
-            string[] myArray = response.Split(new[] { "#Ä" }, StringSplitOptions.RemoveEmptyEntries);
-            lastStatus = myArray[0];
+            string[] pieces = response.Split(new[] { "#Ä" }, StringSplitOptions.RemoveEmptyEntries);
+            lastStatus = pieces[0];
 
             if (lastStatus == "OK")
             {
@@ -313,7 +313,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                 // triggers a full grid reload plus a positions and history reload. The per-row
                 // table is filled only when the counts match, so the table is empty whenever a
                 // reload happened.
-                if (OrderGrid.Rows.Count != myArray.Length - 2)
+                if (OrderGrid.Rows.Count != pieces.Length - 2)
                 {
                     LoadOrders("ALL", "ALL");
 
@@ -323,31 +323,31 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                         _tradingSession.HistoryView.LoadHistory("1", "0");
                     }
                 }
-                else if (myArray.Length > 2)
+                else if (pieces.Length > 2)
                 {
-                    for (int i = 2; i < myArray.Length; i++)
+                    for (int i = 2; i < pieces.Length; i++)
                     {
-                        string[] aa = myArray[i].Split('|');
+                        string[] fields = pieces[i].Split('|');
 
                         // These parse calls keep no result. They make a malformed record throw,
                         // the same way a full load would.
-                        DateTime.Parse(aa[4], enUS);
-                        OrderEnums.GetName((BuySell)int.Parse(aa[6]));
+                        DateTime.Parse(fields[4], enUS);
+                        OrderEnums.GetName((BuySell)int.Parse(fields[6]));
 
-                        int digits = (aa[5] == "XAUUSD" || aa[5] == "XAGUSD" || aa[5] == "USDJPY") ? 2 : 4;
+                        int digits = (fields[5] == "XAUUSD" || fields[5] == "XAGUSD" || fields[5] == "USDJPY") ? 2 : 4;
 
-                        decimal.Parse(aa[7], enUS);
-                        decimal.Parse(aa[8], enUS);
-                        decimal stopLimit = Math.Round(decimal.Parse(aa[9], enUS), digits);
-                        decimal filled = Math.Round(decimal.Parse(aa[10], enUS), digits);
-                        decimal remaining = Math.Round(decimal.Parse(aa[11], enUS), digits);
-                        decimal takeProfit = Math.Round(decimal.Parse(aa[12], enUS), digits);
-                        decimal stopLoss = Math.Round(decimal.Parse(aa[13], enUS), 2);
-                        decimal.Parse(aa[14], enUS);
-                        decimal.Parse(aa[15], enUS);
+                        decimal.Parse(fields[7], enUS);
+                        decimal.Parse(fields[8], enUS);
+                        decimal stopLimit = Math.Round(decimal.Parse(fields[9], enUS), digits);
+                        decimal filled = Math.Round(decimal.Parse(fields[10], enUS), digits);
+                        decimal remaining = Math.Round(decimal.Parse(fields[11], enUS), digits);
+                        decimal takeProfit = Math.Round(decimal.Parse(fields[12], enUS), digits);
+                        decimal stopLoss = Math.Round(decimal.Parse(fields[13], enUS), 2);
+                        decimal.Parse(fields[14], enUS);
+                        decimal.Parse(fields[15], enUS);
 
                         DataRow row = table.NewRow();
-                        row["OrderId"] = aa[0];
+                        row["OrderId"] = fields[0];
                         row["StopLimitPrice"] = stopLimit;
                         row["FilledQuantity"] = filled;
                         row["RemainingQuantity"] = remaining;
@@ -374,31 +374,31 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
     private void ColorRows()
     {
-        foreach (DataGridViewRow dgv in OrderGrid.Rows)
+        foreach (DataGridViewRow row in OrderGrid.Rows)
         {
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells[col_broker.Name].Value));
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_broker.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Filled && status != OrderEnums.OrderStatus.Rejected && status != OrderEnums.OrderStatus.Cancelled)
             {
                 double profit = 0;
-                DecimalConverter.Normalize(dgv.Cells[col_tp.Name].Value);
-                DecimalConverter.Normalize(dgv.Cells[col_price.Name].Value);
-                Math.Round((double)DecimalConverter.ToDecimal(dgv.Cells[col_quantity.Name].Value));
+                DecimalConverter.Normalize(row.Cells[col_tp.Name].Value);
+                DecimalConverter.Normalize(row.Cells[col_price.Name].Value);
+                Math.Round((double)DecimalConverter.ToDecimal(row.Cells[col_quantity.Name].Value));
 
                 if (profit > 0)
                 {
-                    dgv.Cells["col_profit"].Style.ForeColor = Color.Green;
-                    dgv.Cells["col_profitrate"].Style.ForeColor = Color.Green;
+                    row.Cells["col_profit"].Style.ForeColor = Color.Green;
+                    row.Cells["col_profitrate"].Style.ForeColor = Color.Green;
                 }
                 else if (profit < 0)
                 {
-                    dgv.Cells["col_profit"].Style.ForeColor = Color.Red;
-                    dgv.Cells["col_profitrate"].Style.ForeColor = Color.Red;
+                    row.Cells["col_profit"].Style.ForeColor = Color.Red;
+                    row.Cells["col_profitrate"].Style.ForeColor = Color.Red;
                 }
                 else
                 {
-                    dgv.Cells["col_profit"].Style.ForeColor = Color.DarkBlue;
-                    dgv.Cells["col_profitrate"].Style.ForeColor = Color.DarkBlue;
+                    row.Cells["col_profit"].Style.ForeColor = Color.DarkBlue;
+                    row.Cells["col_profitrate"].Style.ForeColor = Color.DarkBlue;
                 }
             }
         }
@@ -445,15 +445,15 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
     private void UpdateLivePrices()
     {
-        foreach (DataGridViewRow dgv in OrderGrid.Rows)
+        foreach (DataGridViewRow row in OrderGrid.Rows)
         {
-            string value = Convert.ToString(dgv.Cells[col_ordertype.Name].Value);
-            BuySell buysel = dgv.Cells[col_buysell.Name].Value.ToString() == "buy" ? BuySell.BUY : BuySell.SELL;
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(dgv.Cells[col_broker.Name].Value));
+            string symbol = Convert.ToString(row.Cells[col_ordertype.Name].Value);
+            BuySell side = row.Cells[col_buysell.Name].Value.ToString() == "buy" ? BuySell.BUY : BuySell.SELL;
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_broker.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Closed && status != OrderEnums.OrderStatus.Filled)
             {
-                dgv.Cells[col_tp.Name].Value = DecimalConverter.Normalize(MarketData.GetPrice(value, buysel));
+                row.Cells[col_tp.Name].Value = DecimalConverter.Normalize(MarketData.GetPrice(symbol, side));
             }
         }
     }
@@ -464,17 +464,17 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         return number;
     }
 
-    public double FetchQuote(string e)
+    public double FetchQuote(string symbol)
     {
         string last = string.Empty;
 
         try
         {
-            string ss = string.Format(MarketData.QuoteQueryFormat, e);
+            string request = string.Format(MarketData.QuoteQueryFormat, symbol);
             // Square brackets are replaced with spaces before the quote text is parsed.
-            string statement = new RequestClient().Get(ss).Replace('[', ' ').Replace(']', ' ');
-            Quote q = MarketData.ParseQuote(statement);
-            last = q.GetLastPrice();
+            string response = new RequestClient().Get(request).Replace('[', ' ').Replace(']', ' ');
+            Quote quote = MarketData.ParseQuote(response);
+            last = quote.GetLastPrice();
         }
         catch (Exception)
         {
