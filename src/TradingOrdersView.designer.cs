@@ -74,10 +74,10 @@ partial class TradingOrdersView
         this.contextMenuIsStopOut = new System.Windows.Forms.ToolStripMenuItem();
         this.isTakeProfitClickToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.isStopLossClickToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        this.StartButton = new Nevron.UI.WinForm.Controls.NButton();
-        this.RefreshButton = new Nevron.UI.WinForm.Controls.NButton();
-        this.TertiaryActionButton = new Nevron.UI.WinForm.Controls.NButton();
-        this.SecondaryActionButton = new Nevron.UI.WinForm.Controls.NButton();
+        this.EditOrderButton = new Nevron.UI.WinForm.Controls.NButton();
+        this.CancelAllButton = new Nevron.UI.WinForm.Controls.NButton();
+        this.StopLimitButton = new Nevron.UI.WinForm.Controls.NButton();
+        this.CancelOrderButton = new Nevron.UI.WinForm.Controls.NButton();
         this.CommandContextMenu = new Nevron.UI.WinForm.Controls.NContextMenu();
         this.ContextMenuCommand = new Nevron.UI.WinForm.Controls.NCommand();
         this.RefreshTimer = new System.Windows.Forms.Timer(this.components);
@@ -91,10 +91,10 @@ partial class TradingOrdersView
         // 
         this.MainPanel.Controls.Add(this.HeaderGrouper);
         this.MainPanel.Controls.Add(this.OrderGrid);
-        this.MainPanel.Controls.Add(this.StartButton);
-        this.MainPanel.Controls.Add(this.RefreshButton);
-        this.MainPanel.Controls.Add(this.TertiaryActionButton);
-        this.MainPanel.Controls.Add(this.SecondaryActionButton);
+        this.MainPanel.Controls.Add(this.EditOrderButton);
+        this.MainPanel.Controls.Add(this.CancelAllButton);
+        this.MainPanel.Controls.Add(this.StopLimitButton);
+        this.MainPanel.Controls.Add(this.CancelOrderButton);
         this.MainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
         this.MainPanel.FillInfo.FillStyle = Nevron.UI.WinForm.Controls.FillStyle.Colors;
         this.MainPanel.Location = new System.Drawing.Point(0, 0);
@@ -371,51 +371,51 @@ partial class TradingOrdersView
         // 
         // btnEditOrder
         // 
-        this.StartButton.Location = new System.Drawing.Point(-1, 112);
-        this.StartButton.Name = "btnEditOrder";
-        this.StartButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
-        this.StartButton.Size = new System.Drawing.Size(80, 25);
-        this.StartButton.TabIndex = 65;
-        this.StartButton.Text = "Edit Order";
-        this.StartButton.UseVisualStyleBackColor = false;
-        this.StartButton.Visible = false;
-        this.StartButton.Click += new System.EventHandler(this.btnEditOrder_Click);
+        this.EditOrderButton.Location = new System.Drawing.Point(-1, 112);
+        this.EditOrderButton.Name = "btnEditOrder";
+        this.EditOrderButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
+        this.EditOrderButton.Size = new System.Drawing.Size(80, 25);
+        this.EditOrderButton.TabIndex = 65;
+        this.EditOrderButton.Text = "Edit Order";
+        this.EditOrderButton.UseVisualStyleBackColor = false;
+        this.EditOrderButton.Visible = false;
+        this.EditOrderButton.Click += new System.EventHandler(this.btnEditOrder_Click);
         // 
         // btnCancelAll
         // 
-        this.RefreshButton.Location = new System.Drawing.Point(115, 139);
-        this.RefreshButton.Name = "btnCancelAll";
-        this.RefreshButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
-        this.RefreshButton.Size = new System.Drawing.Size(80, 25);
-        this.RefreshButton.TabIndex = 66;
-        this.RefreshButton.Text = "Cancel All";
-        this.RefreshButton.UseVisualStyleBackColor = false;
-        this.RefreshButton.Visible = false;
-        this.RefreshButton.Click += new System.EventHandler(this.btnCancelAll_Click);
+        this.CancelAllButton.Location = new System.Drawing.Point(115, 139);
+        this.CancelAllButton.Name = "btnCancelAll";
+        this.CancelAllButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
+        this.CancelAllButton.Size = new System.Drawing.Size(80, 25);
+        this.CancelAllButton.TabIndex = 66;
+        this.CancelAllButton.Text = "Cancel All";
+        this.CancelAllButton.UseVisualStyleBackColor = false;
+        this.CancelAllButton.Visible = false;
+        this.CancelAllButton.Click += new System.EventHandler(this.btnCancelAll_Click);
         // 
         // btnCancelOrder
         // 
-        this.SecondaryActionButton.Location = new System.Drawing.Point(235, 139);
-        this.SecondaryActionButton.Name = "btnCancelOrder";
-        this.SecondaryActionButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
-        this.SecondaryActionButton.Size = new System.Drawing.Size(80, 25);
-        this.SecondaryActionButton.TabIndex = 67;
-        this.SecondaryActionButton.Text = "Cancel Order";
-        this.SecondaryActionButton.UseVisualStyleBackColor = false;
-        this.SecondaryActionButton.Visible = false;
-        this.SecondaryActionButton.Click += new System.EventHandler(this.btnCancelOrder_Click);
+        this.CancelOrderButton.Location = new System.Drawing.Point(235, 139);
+        this.CancelOrderButton.Name = "btnCancelOrder";
+        this.CancelOrderButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
+        this.CancelOrderButton.Size = new System.Drawing.Size(80, 25);
+        this.CancelOrderButton.TabIndex = 67;
+        this.CancelOrderButton.Text = "Cancel Order";
+        this.CancelOrderButton.UseVisualStyleBackColor = false;
+        this.CancelOrderButton.Visible = false;
+        this.CancelOrderButton.Click += new System.EventHandler(this.btnCancelOrder_Click);
         // 
         // btnStopLimit
         // 
-        this.TertiaryActionButton.Location = new System.Drawing.Point(345, 149);
-        this.TertiaryActionButton.Name = "btnStopLimit";
-        this.TertiaryActionButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
-        this.TertiaryActionButton.Size = new System.Drawing.Size(80, 25);
-        this.TertiaryActionButton.TabIndex = 69;
-        this.TertiaryActionButton.Text = "Stop Limit";
-        this.TertiaryActionButton.UseVisualStyleBackColor = false;
-        this.TertiaryActionButton.Visible = false;
-        this.TertiaryActionButton.Click += new System.EventHandler(this.btnStopLimit_Click);
+        this.StopLimitButton.Location = new System.Drawing.Point(345, 149);
+        this.StopLimitButton.Name = "btnStopLimit";
+        this.StopLimitButton.Palette.Scheme = Nevron.UI.WinForm.Controls.ColorScheme.Black;
+        this.StopLimitButton.Size = new System.Drawing.Size(80, 25);
+        this.StopLimitButton.TabIndex = 69;
+        this.StopLimitButton.Text = "Stop Limit";
+        this.StopLimitButton.UseVisualStyleBackColor = false;
+        this.StopLimitButton.Visible = false;
+        this.StopLimitButton.Click += new System.EventHandler(this.btnStopLimit_Click);
         // 
         // contextMenu
         // 
@@ -460,10 +460,10 @@ partial class TradingOrdersView
     internal OrderGridView OrderGrid;
     private System.Windows.Forms.ToolStripMenuItem contextMenuCancelOrder;
     private System.Windows.Forms.ToolStripMenuItem contextMenuIsStopOut;
-    internal Nevron.UI.WinForm.Controls.NButton SecondaryActionButton;
-    internal Nevron.UI.WinForm.Controls.NButton RefreshButton;
-    internal Nevron.UI.WinForm.Controls.NButton StartButton;
-    internal Nevron.UI.WinForm.Controls.NButton TertiaryActionButton;
+    internal Nevron.UI.WinForm.Controls.NButton CancelOrderButton;
+    internal Nevron.UI.WinForm.Controls.NButton CancelAllButton;
+    internal Nevron.UI.WinForm.Controls.NButton EditOrderButton;
+    internal Nevron.UI.WinForm.Controls.NButton StopLimitButton;
     private System.Windows.Forms.ToolStripMenuItem isTakeProfitClickToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem isStopLossClickToolStripMenuItem;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_symbol;
