@@ -520,10 +520,10 @@ public sealed partial class OrderDialog : NForm
         // cbType
         // 
         this.cbType.Items.AddRange(new object[] {
-        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(2130034454), -1, false, 0, new System.Drawing.Size(0, 0)),
-        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(2130034551), -1, false, 0, new System.Drawing.Size(0, 0)),
-        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(2130034438), -1, false, 0, new System.Drawing.Size(0, 0)),
-        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(2130034534), -1, false, 0, new System.Drawing.Size(0, 0))});
+        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(BuyLimitText), -1, false, 0, new System.Drawing.Size(0, 0)),
+        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(SellLimitText), -1, false, 0, new System.Drawing.Size(0, 0)),
+        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(BuyStopText), -1, false, 0, new System.Drawing.Size(0, 0)),
+        new Nevron.UI.WinForm.Controls.NListBoxItem(Localizer.clf(SellStopText), -1, false, 0, new System.Drawing.Size(0, 0))});
         this.cbType.Location = new System.Drawing.Point(106, 43);
         this.cbType.Name = Localizer.clf(2130032805);
         this.cbType.Size = new System.Drawing.Size(131, 22);

@@ -7,8 +7,8 @@ using Nevron.UI.WinForm.Controls;
 public sealed partial class OrderDialog : NForm
 {
     /// <summary>
-    /// Localizer keys for the four cbType entries; the checks below compare cbType.Text against
-    /// these localized strings, so they must match the items added in the designer.
+    /// Localizer keys of the four cbType entries, which the designer adds from them; the checks
+    /// below compare cbType.Text against these localized strings.
     /// </summary>
     private const int BuyLimitText = 2130034454;
     private const int BuyStopText = 2130034438;
