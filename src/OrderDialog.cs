@@ -314,15 +314,15 @@ public sealed partial class OrderDialog : NForm
     {
         if (IsBuyOrderType())
         {
-            setLimitBuy(BuySell.Buy);
+            setLimits(BuySell.Buy);
         }
         else if (IsSellOrderType())
         {
-            setLimitBuy(BuySell.Sell);
+            setLimits(BuySell.Sell);
         }
     }
 
-    private void setLimitBuy(BuySell buySell)
+    private void setLimits(BuySell buySell)
     {
         try
         {
@@ -530,13 +530,13 @@ public sealed partial class OrderDialog : NForm
             {
                 Label8.Text = Localizer.clf(2130017193);
                 Label9.Text = Localizer.clf(2130017201);
-                setLimitBuy(BuySell.Buy);
+                setLimits(BuySell.Buy);
             }
             else if (cbType.Text == Localizer.clf(SellLimitText) || cbType.Text == Localizer.clf(2130034305))
             {
                 Label8.Text = Localizer.clf(2130017201);
                 Label9.Text = Localizer.clf(2130017193);
-                setLimitBuy(BuySell.Sell);
+                setLimits(BuySell.Sell);
             }
 
             if (cbType.Text == Localizer.clf(BuyLimitText))
