@@ -460,8 +460,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
 
     public double ReadQuoteValue(string e)
     {
-        double number = 0;
-        return number;
+        return 0;
     }
 
     public double FetchQuote(string symbol)
