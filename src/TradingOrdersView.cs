@@ -117,7 +117,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         DataGridView.HitTestInfo hit = OrderGrid.HitTest(e.X, e.Y);
         if (hit.Type == DataGridViewHitTestType.Cell)
         {
-            OrderGrid.Rows[hit.RowIndex].Cells[col_ordertype.Name].Value.ToString();
+            OrderGrid.Rows[hit.RowIndex].Cells[col_symbol.Name].Value.ToString();
 
             // The right-clicked row is selected, so the menu's state and actions follow it.
             OrderGrid.Rows[hit.RowIndex].Selected = true;
@@ -129,7 +129,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         {
             // A click off the cells with no row selected leaves the menu's state as it is.
             if (OrderGrid.SelectedRows.Count == 0) return;
-            OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value.ToString();
+            OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
         }
 
         ChartMenuItem.Enabled = true;
@@ -160,7 +160,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             if (ChartMenuItem.Enabled == false) { return; }
             if (OrderGrid.Rows.Count > 0)
             {
-                string symbol = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value);
+                string symbol = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value);
 
                 // The chosen symbol is passed to the chart through the stored application setting.
                 GALNOTIA.Properties.Settings.Default.Symbol = symbol;
@@ -376,7 +376,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
     {
         foreach (DataGridViewRow row in OrderGrid.Rows)
         {
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_broker.Name].Value));
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_status.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Filled && status != OrderEnums.OrderStatus.Rejected && status != OrderEnums.OrderStatus.Cancelled)
             {
@@ -447,9 +447,9 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
     {
         foreach (DataGridViewRow row in OrderGrid.Rows)
         {
-            string symbol = Convert.ToString(row.Cells[col_ordertype.Name].Value);
+            string symbol = Convert.ToString(row.Cells[col_symbol.Name].Value);
             BuySell side = row.Cells[col_buysell.Name].Value.ToString() == "buy" ? BuySell.BUY : BuySell.SELL;
-            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_broker.Name].Value));
+            OrderEnums.OrderStatus status = OrderEnums.ParseStatus(Convert.ToString(row.Cells[col_status.Name].Value));
 
             if (status != OrderEnums.OrderStatus.Closed && status != OrderEnums.OrderStatus.Filled)
             {
@@ -501,7 +501,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             // keep their old values.
             for (int i = 0; i <= OrderGrid.Rows.Count - 1; i++)
             {
-                string key = Convert.ToString(OrderGrid.Rows[i].Cells[col_symbol.Name].Value);
+                string key = Convert.ToString(OrderGrid.Rows[i].Cells[col_orderkey.Name].Value);
 
                 for (int j = 0; j < table.Rows.Count; j++)
                 {
@@ -583,7 +583,7 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
         // the method returns before any new row is added.
         for (int i = 0; i <= OrderGrid.Rows.Count - 1; i++)
         {
-            if (OrderGrid.Rows[i].Cells[col_symbol.Name].Value.ToString().ToLower() != key.ToLower())
+            if (OrderGrid.Rows[i].Cells[col_orderkey.Name].Value.ToString().ToLower() != key.ToLower())
             {
                 continue;
             }
@@ -592,12 +592,12 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             // reference, OrderSource.None, and zero quantity or price all leave the cell as it is.
             if (status != OrderEnums.OrderStatus.Unchanged)
             {
-                OrderGrid.Rows[i].Cells[col_broker.Name].Value = OrderEnums.GetName(status);
+                OrderGrid.Rows[i].Cells[col_status.Name].Value = OrderEnums.GetName(status);
             }
 
             if (reference != string.Empty)
             {
-                OrderGrid.Rows[i].Cells[col_ordertype.Name].Value = reference;
+                OrderGrid.Rows[i].Cells[col_symbol.Name].Value = reference;
             }
 
             if (side != OrderEnums.OrderSource.None)
@@ -674,16 +674,16 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             {
                 if (_accountState.IsTradingEnabled && _tradingSession.IsConnected)
                 {
-                    OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
+                    OrderGrid.SelectedRows[0].Cells[col_orderkey.Name].Value.ToString();
 
                     using (OrderTicketForm ticket = new OrderTicketForm())
                     {
-                        ticket.GetOrder().Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
-                        ticket.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
+                        ticket.GetOrder().Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
+                        ticket.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
                         ticket.SetQuantity(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_quantity.Name].Value));
                         ticket.SetPrice(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_tp.Name].Value));
                         ticket.SetIsBuy(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_buysell.Name].Value) == "buy");
-                        ticket.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_trader.Name].Value));
+                        ticket.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_ticketid.Name].Value));
                         ticket.SetTradeType(TradeType.Update);
 
                         // Cancelling the dialog returns without sending anything to the presenter.
@@ -715,16 +715,16 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             {
                 if (_accountState.IsTradingEnabled && _tradingSession.IsConnected)
                 {
-                    OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
+                    OrderGrid.SelectedRows[0].Cells[col_orderkey.Name].Value.ToString();
 
                     using (OrderTicketForm manual = new OrderTicketForm())
                     {
-                        manual.GetOrder().Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
-                        manual.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
+                        manual.GetOrder().Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
+                        manual.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
                         manual.SetQuantity(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_quantity.Name].Value));
                         manual.SetPrice(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_tp.Name].Value));
                         manual.SetIsBuy(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_buysell.Name].Value).ToLower() == "buy");
-                        manual.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_trader.Name].Value));
+                        manual.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_ticketid.Name].Value));
                         // The manual form is set up as a Close trade for the selected row.
                         manual.SetTradeType(TradeType.Close);
 
@@ -798,15 +798,15 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
             {
                 if (_accountState.IsTradingEnabled && _tradingSession.IsConnected)
                 {
-                    OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
+                    OrderGrid.SelectedRows[0].Cells[col_orderkey.Name].Value.ToString();
 
                     using (OrderTicketForm ticket = new OrderTicketForm())
                     {
-                        ticket.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
+                        ticket.SetSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
                         ticket.SetQuantity(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_quantity.Name].Value));
                         ticket.SetPrice(Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_tp.Name].Value));
                         ticket.SetIsBuy(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_buysell.Name].Value) == "buy");
-                        ticket.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_trader.Name].Value));
+                        ticket.SetTicketId(Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_ticketid.Name].Value));
                         ticket.SetTradeType(TradeType.Update);
 
                         if (ticket.ShowDialog() == DialogResult.Cancel)
@@ -842,14 +842,14 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                         return;
                     }
 
-                    OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
+                    OrderGrid.SelectedRows[0].Cells[col_orderkey.Name].Value.ToString();
 
                     OrderInfo order = new OrderInfo();
-                    order.Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
+                    order.Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
                     order.Quantity = Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_quantity.Name].Value);
                     order.Price = Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_tp.Name].Value);
                     order.OrderType = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_buysell.Name].Value).ToLower() == "sell" ? BuySell.SELL : BuySell.BUY;
-                    order.TicketId = Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_trader.Name].Value);
+                    order.TicketId = Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_ticketid.Name].Value);
                     order.OrderTypeReal = TradeType.Close;
                     order.AcceptedAd = DateTime.Now;
                     // The take-profit value sent is taken from the filled-quantity column, and SL
@@ -883,14 +883,14 @@ public sealed partial class TradingOrdersView : UserControl, IOrdersView
                         return;
                     }
 
-                    OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value.ToString();
+                    OrderGrid.SelectedRows[0].Cells[col_orderkey.Name].Value.ToString();
 
                     OrderInfo order = new OrderInfo();
-                    order.Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_ordertype.Name].Value));
+                    order.Symbol = SymbolFormatter.ToSymbol(Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_symbol.Name].Value));
                     order.Quantity = Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_quantity.Name].Value);
                     order.Price = Convert.ToDecimal(OrderGrid.SelectedRows[0].Cells[col_tp.Name].Value);
                     order.OrderType = Convert.ToString(OrderGrid.SelectedRows[0].Cells[col_buysell.Name].Value).ToLower() == "sell" ? BuySell.SELL : BuySell.BUY;
-                    order.TicketId = Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_trader.Name].Value);
+                    order.TicketId = Convert.ToInt32(OrderGrid.SelectedRows[0].Cells[col_ticketid.Name].Value);
                     order.OrderTypeReal = TradeType.Close;
                     // The stop-loss value sent is taken from the stop-limit column, and TP is set
                     // to zero.

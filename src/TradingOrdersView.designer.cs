@@ -51,11 +51,11 @@ partial class TradingOrdersView
         this.MainPanel = new Nevron.UI.WinForm.Controls.NUIPanel();
         this.HeaderGrouper = new Nevron.UI.WinForm.Controls.NGrouper();
         this.OrderGrid = new OrderGridView();
-        this.col_symbol = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.col_broker = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.col_trader = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_orderkey = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_status = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_ticketid = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_lastupdate = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.col_ordertype = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.col_symbol = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_buysell = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_quantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.col_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -135,11 +135,11 @@ partial class TradingOrdersView
         dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
         this.OrderGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
         this.OrderGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-        this.col_symbol,
-        this.col_broker,
-        this.col_trader,
+        this.col_orderkey,
+        this.col_status,
+        this.col_ticketid,
         this.col_lastupdate,
-        this.col_ordertype,
+        this.col_symbol,
         this.col_buysell,
         this.col_quantity,
         this.col_price,
@@ -191,27 +191,27 @@ partial class TradingOrdersView
         this.OrderGrid.RowStateChanged += new System.Windows.Forms.DataGridViewRowStateChangedEventHandler(this.orders_datagrid_RowStateChanged);
         this.OrderGrid.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvOrders_MouseUp);
         // 
-        // col_symbol
+        // col_orderkey
         // 
         dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-        this.col_symbol.DefaultCellStyle = dataGridViewCellStyle5;
-        this.col_symbol.HeaderText = "SYMBOL";
-        this.col_symbol.Name = "col_symbol";
-        this.col_symbol.ReadOnly = true;
+        this.col_orderkey.DefaultCellStyle = dataGridViewCellStyle5;
+        this.col_orderkey.HeaderText = "SYMBOL";
+        this.col_orderkey.Name = "col_orderkey";
+        this.col_orderkey.ReadOnly = true;
         // 
-        // col_broker
+        // col_status
         // 
-        this.col_broker.HeaderText = "col_broker";
-        this.col_broker.Name = "col_broker";
-        this.col_broker.ReadOnly = true;
-        this.col_broker.Visible = false;
+        this.col_status.HeaderText = "col_status";
+        this.col_status.Name = "col_status";
+        this.col_status.ReadOnly = true;
+        this.col_status.Visible = false;
         // 
-        // col_trader
+        // col_ticketid
         // 
-        this.col_trader.HeaderText = "col_trader";
-        this.col_trader.Name = "col_trader";
-        this.col_trader.ReadOnly = true;
-        this.col_trader.Visible = false;
+        this.col_ticketid.HeaderText = "col_ticketid";
+        this.col_ticketid.Name = "col_ticketid";
+        this.col_ticketid.ReadOnly = true;
+        this.col_ticketid.Visible = false;
         // 
         // col_lastupdate
         // 
@@ -221,14 +221,14 @@ partial class TradingOrdersView
         this.col_lastupdate.Name = "col_lastupdate";
         this.col_lastupdate.ReadOnly = true;
         // 
-        // col_ordertype
+        // col_symbol
         // 
         dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-        this.col_ordertype.DefaultCellStyle = dataGridViewCellStyle7;
-        this.col_ordertype.HeaderText = "ORDER TYPE";
-        this.col_ordertype.Name = "col_ordertype";
-        this.col_ordertype.ReadOnly = true;
-        this.col_ordertype.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+        this.col_symbol.DefaultCellStyle = dataGridViewCellStyle7;
+        this.col_symbol.HeaderText = "ORDER TYPE";
+        this.col_symbol.Name = "col_symbol";
+        this.col_symbol.ReadOnly = true;
+        this.col_symbol.Resizable = System.Windows.Forms.DataGridViewTriState.True;
         // 
         // col_buysell
         // 
@@ -466,11 +466,11 @@ partial class TradingOrdersView
     internal Nevron.UI.WinForm.Controls.NButton StopLimitButton;
     private System.Windows.Forms.ToolStripMenuItem isTakeProfitClickToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem isStopLossClickToolStripMenuItem;
-    private System.Windows.Forms.DataGridViewTextBoxColumn col_symbol;
-    private System.Windows.Forms.DataGridViewTextBoxColumn col_broker;
-    private System.Windows.Forms.DataGridViewTextBoxColumn col_trader;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_orderkey;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_status;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_ticketid;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_lastupdate;
-    private System.Windows.Forms.DataGridViewTextBoxColumn col_ordertype;
+    private System.Windows.Forms.DataGridViewTextBoxColumn col_symbol;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_buysell;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_quantity;
     private System.Windows.Forms.DataGridViewTextBoxColumn col_price;
